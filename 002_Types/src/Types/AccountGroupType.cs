@@ -1,0 +1,9 @@
+namespace Galnetra.Domain.Types
+{
+    public enum AccountGroupType
+    {
+        DepositAccounts,
+        CreditAccounts,
+        ExternalAccounts
+    }
+}

@@ -1,0 +1,7 @@
+namespace Galnetra.Domain.Types
+{
+    public enum AccountHistoryInterval
+    {
+        Weekly
+    }
+}

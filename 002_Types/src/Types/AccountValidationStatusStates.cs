@@ -1,0 +1,11 @@
+namespace Galnetra.Domain.Types
+{
+    public enum AccountValidationStatusStates
+    {
+        Unknown,
+        Pending,
+        Passed,
+        Failed,
+        NotChecked
+    }
+}

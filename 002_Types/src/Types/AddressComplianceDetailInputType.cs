@@ -1,0 +1,9 @@
+namespace Galnetra.Domain.Types
+{
+    public enum AddressComplianceDetailInputType
+    {
+        Unknown = 0,
+        Mailing = 1,
+        Physical = 2
+    }
+}

@@ -1,0 +1,15 @@
+namespace Galnetra.Domain.Types
+{
+    public enum AnswerStatus
+    {
+        ErrorReauthenticate,
+        ErrorAnswer,
+        SecurityAnswerSuccessTrusted,
+        AskBSAQuestions,
+        QaClash,
+        QaReset,
+        PersonLocked,
+        TrustDevice,
+        ReadyForAuth
+    }
+}

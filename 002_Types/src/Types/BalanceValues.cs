@@ -1,0 +1,11 @@
+namespace Galnetra.Domain.Types
+{
+    public enum BalanceValues
+    {
+        PostedBalance,
+        PendingCheckDeposits,
+        PendingTransfers,
+        PendingCardTransactions,
+        AvailableBalance
+    }
+}

@@ -1,0 +1,10 @@
+namespace Galnetra.Domain.Types
+{
+    public enum CCECommType
+    {
+        Servicing,
+        Marketing,
+        Notifications,
+        General
+    }
+}

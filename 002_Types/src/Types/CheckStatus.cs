@@ -1,0 +1,11 @@
+namespace Galnetra.Domain.Types
+{
+    public enum CheckStatus
+    {
+        Submitted,
+        Cancelled,
+        Approved,
+        Rejected,
+        Split
+    }
+}

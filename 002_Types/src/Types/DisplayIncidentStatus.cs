@@ -1,0 +1,13 @@
+namespace Galnetra.Domain.Types
+{
+    /// <summary>
+    /// Provides DisplayStatus options for IncidentStatus
+    /// </summary>
+    public enum DisplayIncidentStatus
+    {
+        Closed,
+        Unread,
+        InProgress,
+        AwaitingReply
+    }
+}

@@ -1,0 +1,8 @@
+namespace Galnetra.Domain.Types
+{
+    public enum DisputeFlow
+    {
+        ManageExisting = 1,
+        CreateNew
+    }
+}

@@ -1,0 +1,43 @@
+namespace Galnetra.Domain.Enums
+{
+    public enum PaymentMessageCode
+    {
+        PaymentBadAddress = 52000,
+        PaymentBadEmailSms = 52001,
+        PaymentDuplicateMerchant = 52002,
+        PaymentMerchantNotFound = 52003,
+        PaymentBadPersonPayeeTypeId = 52004,
+        PaymentBadUser = 52005,
+        PaymentBadPersonPayeeId = 52006,
+        PaymentGetMerchantZipCodeRequired = 52007,
+        PaymentGetMerchantFullAddressRequired = 52008,
+        PayeeIdNotFound = 52009,
+        RedeemTransactionExpired = 52010,
+        RedeemTransactionClaimed = 52011,
+        RedeemCardNumberValidation = 52012,
+        RedeemBadClaimCode = 52013,
+        RedeemBadTransactionType = 52014,
+        RedeemFisBadConfirmationCode = 52015,
+        PersonalPaymentConfirmed = 52016,
+        PersonalPaymentSubmitted = 52017,
+        PersonalPaymentBadInfo = 52018,
+        PayeeAdd = 52019,
+        PayeeEdit = 52020,
+        PayeeDelete = 52021,
+        RedeemPaymentCancelled = 52022,
+        RedeemPaymentDeclined = 52023,
+        RedeemPaymentGenericError = 52024,
+        PaymentCardNotFound = 52025,
+        PaymentAccountNotFound = 52026,
+        PaymentAccountNotActive = 52027,
+        PaymentCardNotActive = 52028,
+        PaymentScheduled = 52029,
+        NoInformationFound = 52030,
+        RedeemPaymentCanceled = 52031,
+        PaymentGeneralError = 52032,
+        PayeeDeleteSkipped = 52033,
+        PaymentAccountNotChecking = 52034,
+        RedeemTransactionPreviouslyClaimed = 52035,
+        InsufficientFunds = 52059
+    }
+}

@@ -1,0 +1,13 @@
+namespace Galnetra.Domain.Types
+{
+    /// <summary>
+    /// Provides possible options for FriendRequestType
+    /// </summary>
+    public enum FriendRequestType
+    {
+        Unknown = 0,
+        Sent,
+        Received,
+        All
+    }
+}

@@ -1,0 +1,13 @@
+namespace Galnetra.Domain.Types
+{
+    /// <summary>
+    /// Provides possible options for IncidentStatus
+    /// </summary>
+    public enum IncidentStatus
+    {
+        Unresolved = 1,
+        Closed,
+        Waiting,
+        Updated = 8
+    }
+}

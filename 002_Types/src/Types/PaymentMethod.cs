@@ -1,0 +1,10 @@
+namespace Galnetra.Domain.Types
+{
+    public enum PaymentMethod
+    {
+        Check = 1,
+        Epay,
+        EmailSms,
+        Unavailable
+    }
+}

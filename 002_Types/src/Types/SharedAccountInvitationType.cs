@@ -1,0 +1,13 @@
+namespace Galnetra.Domain.Types
+{
+    /// <summary>
+    /// Provides possible options for SharedAccountInvitationType
+    /// </summary>
+    public enum SharedAccountInvitationType
+    {
+        Unknown = 0,
+        Sent,
+        Received,
+        All
+    }
+}

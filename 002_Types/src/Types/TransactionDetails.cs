@@ -1,0 +1,11 @@
+namespace Galnetra.Domain.Types
+{
+    /// <summary>
+    /// Transaction Details Type
+    /// </summary>
+    public enum TransactionDetailType
+    {
+        Pending = 1,
+        Posted = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Galnetra.Domain.Types
+{
+    public enum TransactionRDCError
+    {
+        None = 0,
+        Limit = 1
+    }
+}

@@ -1,0 +1,9 @@
+namespace Galnetra.Domain.Types
+{
+    public enum UpdateAddressStatus
+    {
+        Failed = 0,
+        Changed,
+        ComplianceError
+    }
+}
