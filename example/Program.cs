@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using Galnetra.Domain.Factories;
 using Galnetra.Domain.Types;
+using Galnetra.Vibe.Domain;
+using Galnetra.Vibe.Domain.Interfaces.Model;
 
 namespace Galnetra.Example
 {
@@ -9,6 +12,9 @@ namespace Galnetra.Example
     {
         public static void Main()
         {
+            App.Initialize();
+            Console.WriteLine($"IAccountModel: {ModelFactory.Create<IAccountModel>().GetType().FullName}");
+
             var card = CardTypeEnum.MC;
             var description = typeof(CardTypeEnum).GetField(card.ToString()).GetCustomAttribute<DescriptionAttribute>().Description;
             Console.WriteLine($"{card}: {description}");

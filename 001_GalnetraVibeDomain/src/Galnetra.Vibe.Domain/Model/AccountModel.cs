@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Galnetra.Domain.Model;
 using Galnetra.Vibe.Domain.Interfaces.Model;
 using Galnetra.Domain.Factories;
-using Galnetra.Domain.Interfaces.Services;
 
 namespace Galnetra.Vibe.Domain.Model
 {
